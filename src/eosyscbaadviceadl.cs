@@ -1399,10 +1399,6 @@ public class eosyscbaadviceadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Cor
 		}
 	}
  
-	/// <summary>
-	/// This hook records its failure as "PreProcess1()" with ILBO0011, not with the PreProcess2
-	/// text and number used by the hooks around it.
-	/// </summary>
 	public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 	{
 		try
@@ -1411,7 +1407,7 @@ public class eosyscbaadviceadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Cor
 		}
 		catch( System.Exception exx)
 		{
-			FillMessageObject("eosyscbaadviceadl : PreProcess1()", "ILBO0011", exx.Message );
+			FillMessageObject("eosyscbaadviceadl : PreProcess2()", "ILBO0012", exx.Message );
 			throw new System.Exception( exx.Message, exx ) ;
 		}
 	}
@@ -1424,7 +1420,7 @@ public class eosyscbaadviceadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Cor
 		}
 		catch( System.Exception exx)
 		{
-			FillMessageObject("eosyscbaadviceadl : PreProcess1()", "ILBO0011", exx.Message );
+			FillMessageObject("eosyscbaadviceadl : PreProcess2()", "ILBO0012", exx.Message );
 			throw new System.Exception( exx.Message, exx ) ;
 		}
 	}
@@ -1510,10 +1506,6 @@ public class eosyscbaadviceadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Cor
 		}
 	}
  
-	/// <summary>
-	/// Like PreProcess2_After_ExecuteService, this hook records its failure as "PreProcess1()" with
-	/// ILBO0011.
-	/// </summary>
 	public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 	{
 		try
@@ -1522,7 +1514,7 @@ public class eosyscbaadviceadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Cor
 		}
 		catch( System.Exception exx)
 		{
-			FillMessageObject("eosyscbaadviceadl : PreProcess1()", "ILBO0011", exx.Message );
+			FillMessageObject("eosyscbaadviceadl : PreProcess3()", "ILBO0013", exx.Message );
 			throw new System.Exception( exx.Message, exx ) ;
 		}
 	}
@@ -1535,7 +1527,7 @@ public class eosyscbaadviceadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Cor
 		}
 		catch( System.Exception exx)
 		{
-			FillMessageObject("eosyscbaadviceadl : PreProcess1()", "ILBO0011", exx.Message );
+			FillMessageObject("eosyscbaadviceadl : PreProcess3()", "ILBO0013", exx.Message );
 			throw new System.Exception( exx.Message, exx ) ;
 		}
 	}

@@ -1347,9 +1347,6 @@ namespace eosyscba_
 			}
 		}
 		
-		/// <summary>
-		/// The error text and code here name PreProcess1 and ILBO0011, not PreProcess2.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1358,7 +1355,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eosyscbainq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1371,7 +1368,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eosyscbainq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1454,9 +1451,6 @@ namespace eosyscba_
 			}
 		}
 		
-		/// <summary>
-		/// The error text and code here name PreProcess1 and ILBO0011, not PreProcess3.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1465,7 +1459,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eosyscbainq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1478,7 +1472,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eosyscbainq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1448,9 +1448,6 @@ namespace eosyscba_
             }
         }
 
-        /// <summary>
-        /// This hook belongs to PreProcess2 but records its failure as PreProcess1 with ILBO0011.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1460,7 +1457,7 @@ namespace eosyscba_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eosyscbamain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eosyscbamain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1475,7 +1472,7 @@ namespace eosyscba_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eosyscbamain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eosyscbamain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1571,9 +1568,6 @@ namespace eosyscba_
             }
         }
 
-        /// <summary>
-        /// This hook belongs to PreProcess3 but records its failure as PreProcess1 with ILBO0011.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1583,7 +1577,7 @@ namespace eosyscba_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eosyscbamain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eosyscbamain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1598,7 +1592,7 @@ namespace eosyscba_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eosyscbamain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eosyscbamain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }

@@ -1745,9 +1745,6 @@ namespace eosyscba_
         }
 
 
-        /// <summary>
-        /// The message and code written here are the PreProcess1 ones, not PreProcess2's.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1758,7 +1755,7 @@ namespace eosyscba_
             }
             catch (Exception e)
             {
-                FillMessageObject("eosyscbapartadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eosyscbapartadl : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1774,7 +1771,7 @@ namespace eosyscba_
             }
             catch (Exception e)
             {
-                FillMessageObject("eosyscbapartadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eosyscbapartadl : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1867,9 +1864,6 @@ namespace eosyscba_
         }
 
 
-        /// <summary>
-        /// The message and code written here are the PreProcess1 ones, not PreProcess3's.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1881,7 +1875,7 @@ namespace eosyscba_
             }
             catch (Exception e)
             {
-                FillMessageObject("eosyscbapartadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eosyscbapartadl : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1898,7 +1892,7 @@ namespace eosyscba_
             }
             catch (Exception e)
             {
-                FillMessageObject("eosyscbapartadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eosyscbapartadl : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

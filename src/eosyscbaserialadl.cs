@@ -1401,10 +1401,6 @@ namespace eosyscba_
 			}
 		}
 
-		/// <summary>
-		/// This hook records the text "PreProcess1()" and the code ILBO0011, not the PreProcess2
-		/// text and code, so a failure here shows in the message list under PreProcess1.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary <string, object> htContextItems)
 		{
 			try
@@ -1413,7 +1409,7 @@ namespace eosyscba_
 			}
 			catch (Exception exc)
 			{
-				FillMessageObject("eosyscbaserialadl : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("eosyscbaserialadl : PreProcess2()", "ILBO0012", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -1425,7 +1421,7 @@ namespace eosyscba_
 			}
 			catch (Exception exc)
 			{
-				FillMessageObject("eosyscbaserialadl : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("eosyscbaserialadl : PreProcess2()", "ILBO0012", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -1506,10 +1502,6 @@ namespace eosyscba_
 			}
 		}
 
-		/// <summary>
-		/// This hook also records the text "PreProcess1()" and the code ILBO0011, not the
-		/// PreProcess3 text and code.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary <string, object> htContextItems)
 		{
 			try
@@ -1518,7 +1510,7 @@ namespace eosyscba_
 			}
 			catch (Exception exc)
 			{
-				FillMessageObject("eosyscbaserialadl : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("eosyscbaserialadl : PreProcess3()", "ILBO0013", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -1531,7 +1523,7 @@ namespace eosyscba_
 			}
 			catch (Exception exc)
 			{
-				FillMessageObject("eosyscbaserialadl : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("eosyscbaserialadl : PreProcess3()", "ILBO0013", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}
