@@ -2038,13 +2038,10 @@ namespace eosyscba_
             {
                 // HttpContext.Current is bound to the request thread. It may be null when a hook
                 // runs off that thread, and the empty catch below absorbs that case.
-                HttpContext contextIns = HttpContext.Current;
-                ISessionManager ISManager;
                 // The cast assumes the session entry holds an ISessionManager. Any other value, or
                 // a missing entry, ends in the empty catch.
-                ISManager = (ISessionManager)contextIns.Session["SessionManager"];
-                IMessage IMsg;
-                IMsg = ISManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments go in the order error number, message text, method description, an
                 // empty string and "5". The method text, such as "eosyscbamain :
                 // PerformTask(...)", tells the user which hook and arguments failed.

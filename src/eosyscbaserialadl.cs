@@ -1938,7 +1938,7 @@ namespace eosyscba_
 			{
 				// HttpContext.Current is null off the request thread, so a call from a background
 				// or async continuation thread records nothing.
-				ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
 			}
