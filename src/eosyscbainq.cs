@@ -43,9 +43,7 @@ namespace eosyscba_
 				}
 				catch(Exception ex)
 				{
-					// Convert.ToString on a long formats with the current culture; for example, 3
-					// becomes "3".
-					FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+					FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 					throw new Exception( ex.Message, ex);
 				}
 			}
@@ -57,7 +55,7 @@ namespace eosyscba_
 				}
 				catch(Exception ex)
 				{
-					FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+					FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 					throw new Exception( ex.Message, ex);
 				}
 			}
@@ -688,7 +686,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -701,7 +699,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -714,7 +712,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -727,7 +725,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -740,7 +738,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -753,7 +751,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ")", "ILBO0005", ex.Message);
+				FillMessageObject("eosyscbainq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -847,7 +845,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -859,7 +857,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -871,7 +869,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -883,7 +881,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -895,7 +893,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -907,7 +905,7 @@ namespace eosyscba_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + Convert.ToString(nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+				FillMessageObject("eosyscbainq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
